@@ -1,5 +1,6 @@
 using 代理模式;
 using 适配器模式;
+using 桥接模式;
 
 class Program
 {
@@ -12,5 +13,10 @@ class Program
 
         Target target = new Adapter();
         target.Request();
+
+        Handset handset = new GameHandset();
+        handset.Run();
+        handset = new CameraHandset();
+        handset.Run();
     }
 }
